@@ -4,7 +4,7 @@ using System;
 using System.CodeDom.Compiler;
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
-using grpcc = global::Grpc.Core;
+using grpc = global::Grpc.Core;
 
 namespace App.Grpc.Protobuf.WorkflowService.v1.DTO {
   #region Messages
