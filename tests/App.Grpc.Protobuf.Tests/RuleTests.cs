@@ -7,7 +7,7 @@ using Xunit;
 
 namespace App.Grpc.Protobuf.Tests;
 
-/// <summary>The rules the jobs rest on, checked on every first-commit message class.</summary>
+/// <summary>The wire and JSON rules, checked on every message class kept in its own file.</summary>
 public class RuleTests
 {
     static bool IsWrapper(FieldDescriptor field) =>
@@ -20,7 +20,7 @@ public class RuleTests
         return JsonParser.Default.Parse(JsonFormatter.Default.Format(fromBytes), descriptor);
     }
 
-    [Theory, MemberData(nameof(Samples.FirstCommitMessages), MemberType = typeof(Samples))]
+    [Theory, MemberData(nameof(Samples.StandaloneMessages), MemberType = typeof(Samples))]
     public void WrapperFieldsKeepUnsetApartFromEmptyAndZero(IMessage sample)
     {
         var descriptor = sample.Descriptor;
@@ -39,7 +39,7 @@ public class RuleTests
         Assert.NotEqual(empty, zerosBack);
     }
 
-    [Theory, MemberData(nameof(Samples.FirstCommitMessages), MemberType = typeof(Samples))]
+    [Theory, MemberData(nameof(Samples.StandaloneMessages), MemberType = typeof(Samples))]
     public void PlainStringFieldsRefuseNull(IMessage sample)
     {
         var strings = sample.Descriptor.Fields.InDeclarationOrder()
@@ -48,7 +48,7 @@ public class RuleTests
         Assert.All(strings, field => Assert.Throws<ArgumentNullException>(() => field.Accessor.SetValue(sample, null)));
     }
 
-    [Theory, MemberData(nameof(Samples.FirstCommitMessages), MemberType = typeof(Samples))]
+    [Theory, MemberData(nameof(Samples.StandaloneMessages), MemberType = typeof(Samples))]
     public void FieldsThisVersionDoesNotKnowAreKept(IMessage sample)
     {
         var stream = new System.IO.MemoryStream();
@@ -67,7 +67,7 @@ public class RuleTests
         Assert.NotEqual(sample, parsed);
     }
 
-    [Theory, MemberData(nameof(Samples.FirstCommitMessages), MemberType = typeof(Samples))]
+    [Theory, MemberData(nameof(Samples.StandaloneMessages), MemberType = typeof(Samples))]
     public void TruncatedBytesFail(IMessage sample)
     {
         var bytes = sample.ToByteArray();
@@ -75,7 +75,7 @@ public class RuleTests
         Assert.Throws<InvalidProtocolBufferException>(() => sample.Descriptor.Parser.ParseFrom(bytes[..^1]));
     }
 
-    [Theory, MemberData(nameof(Samples.FirstCommitMessages), MemberType = typeof(Samples))]
+    [Theory, MemberData(nameof(Samples.StandaloneMessages), MemberType = typeof(Samples))]
     public void DescriptorIsTheClassOwnMessage(IMessage sample)
     {
         Assert.Equal(sample.GetType().Name, sample.Descriptor.Name);

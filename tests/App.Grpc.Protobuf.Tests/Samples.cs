@@ -6,7 +6,7 @@ using Xunit;
 
 namespace App.Grpc.Protobuf.Tests;
 
-/// <summary>Filled messages of the first-commit classes, every list and map with two items.</summary>
+/// <summary>Filled messages of the classes kept in their own files, every list and map with two items.</summary>
 static class Samples
 {
     static Timestamp At(int day) => Timestamp.FromDateTime(new DateTime(2026, 3, day, 8, 30, 0, DateTimeKind.Utc));
@@ -117,8 +117,8 @@ static class Samples
         FocusedFields = { new FocusedField { Field = "kind", Value = "sick" }, new FocusedField { Field = "days", Value = "2" } },
     };
 
-    /// <summary>Every first-commit message class, filled.</summary>
-    public static TheoryData<IMessage> FirstCommitMessages() => new()
+    /// <summary>Every message class kept in its own file under src/DTO, filled.</summary>
+    public static TheoryData<IMessage> StandaloneMessages() => new()
     {
         ApprovalDefinitionUpdate(), ApprovalDefinitionStep(), ApprovalDefinitionStepListItem(1), ApprovalInstanceUpdate(),
         ApprovalInstanceDetails(), ApprovalInstanceReady(), ApprovalInstanceLogAdd(), ApprovalInstanceLog(), FormFieldAdd(),

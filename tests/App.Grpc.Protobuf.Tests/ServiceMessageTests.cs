@@ -7,22 +7,22 @@ using static App.Grpc.Protobuf.Tests.Samples;
 
 namespace App.Grpc.Protobuf.Tests;
 
-/// <summary>One test a job: its messages survive bytes and JSON, and its rpcs name them.</summary>
-public class JobTests
+/// <summary>Each service's messages survive bytes and JSON, and its rpcs name them.</summary>
+public class ServiceMessageTests
 {
     static MethodDescriptor Rpc(FileDescriptor serviceFile, string method) => serviceFile.Services[0].FindMethodByName(method);
 
     static MessageDescriptor DataOf(MessageDescriptor response) => response.FindFieldByName("data").MessageType;
 
     [Fact]
-    public void J1_ApprovalDefinitions()
+    public void ApprovalDefinitions()
     {
         AssertRoundTrips(ApprovalDefinitionUpdate());
         Assert.Same(UpdateApprovalDefinitionReqDto.Descriptor, Rpc(ApprovaldefinitionV1Reflection.Descriptor, "Update").InputType);
     }
 
     [Fact]
-    public void J2_ApprovalDefinitionSteps()
+    public void ApprovalDefinitionSteps()
     {
         AssertRoundTrips(new ApprovalDefinitionStepResMessage { Status = 200, Data = ApprovalDefinitionStep() });
         AssertRoundTrips(new AddApprovalDefinitionStepsListReqDto
@@ -35,7 +35,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J3_ApprovalInstances()
+    public void ApprovalInstances()
     {
         AssertRoundTrips(ApprovalInstanceUpdate());
         AssertRoundTrips(ApprovalInstanceDetails());
@@ -47,7 +47,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J4_ApprovalInstanceSteps()
+    public void ApprovalInstanceSteps()
     {
         AssertRoundTrips(new ApproveInstanceStepReqDto
         {
@@ -64,7 +64,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J5_ApprovalInstanceLogs()
+    public void ApprovalInstanceLogs()
     {
         AssertRoundTrips(ApprovalInstanceLogAdd());
         AssertRoundTrips(new ApprovalInstanceLogResMessage { Status = 200, Data = ApprovalInstanceLog() });
@@ -74,7 +74,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J6_FormBuilderDefinitionFields()
+    public void FormBuilderDefinitionFields()
     {
         AssertRoundTrips(FormFieldAdd());
         AssertRoundTrips(FormFieldUpdate());
@@ -88,7 +88,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J7_FormBuilderDefinitionSteps()
+    public void FormBuilderDefinitionSteps()
     {
         AssertRoundTrips(new AddFormBuilderDefinitionStepReqDto
         {
@@ -105,7 +105,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J8_CommonRequestsAndLookups()
+    public void CommonRequestsAndLookups()
     {
         AssertRoundTrips(new CommonGetPageReqDto { PageNumber = 2, PageSize = 20 });
         AssertRoundTrips(new CommonLookupPageResDtoMessage
